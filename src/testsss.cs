@@ -1,0 +1,553 @@
+using System;
+using System.Data.SqlClient;
+using System.Threading;
+using GeneXus.Application;
+using GeneXus.Cache;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Link;
+using GeneXus.Mail;
+using GeneXus.Mime;
+using GeneXus.Procedure;
+using GeneXus.Reorg;
+using GeneXus.Search;
+using GeneXus.Security;
+using GeneXus.Services;
+using GeneXus.Storage;
+using GeneXus.Utils;
+using GeneXus.WebControls;
+using GeneXus.Http;
+using GeneXus.Http.Client;
+using GeneXus.Http.Server;
+using GeneXus.Encryption;
+using GeneXus.Text;
+namespace GeneXus.Programs {
+   public class setlocation : GXProcedure
+   {
+      /// <summary>
+      /// This instance owns its context. IsMain true makes cleanup close the connections.
+      /// </summary>
+      public setlocation( )
+      {
+         context = new GxContext( ) ;
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true ;
+         context.SetDefaultTheme("Classic");
+      }
+
+      /// <summary>
+      /// The caller's context is shared. IsMain false leaves its connections open for the caller.
+      /// </summary>
+      public setlocation( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false ;
+      }
+
+      public void release( )
+      {
+      }
+
+      /// <summary>
+      /// The ref arguments are copied into fields before the run and copied back afterwards, so
+      /// callers see the updated location.
+      /// </summary>
+      public void execute( ref long aP0_empresaID ,
+                           ref GxLocation aP1_location ,
+                           ref string aP2_servicio )
+      {
+         this.AV8empresaID = aP0_empresaID;
+         this.AV9location = aP1_location;
+         this.AV10servicio = aP2_servicio;
+         initialize();
+         executePrivate();
+         aP0_empresaID=this.AV8empresaID;
+         aP1_location=this.AV9location;
+         aP2_servicio=this.AV10servicio;
+      }
+
+      public string executeUdp( ref long aP0_empresaID ,
+                                ref GxLocation aP1_location )
+      {
+         this.AV8empresaID = aP0_empresaID;
+         this.AV9location = aP1_location;
+         this.AV10servicio = aP2_servicio;
+         initialize();
+         executePrivate();
+         aP0_empresaID=this.AV8empresaID;
+         aP1_location=this.AV9location;
+         aP2_servicio=this.AV10servicio;
+         return AV10servicio ;
+      }
+
+      /// <summary>
+      /// This runs the work on a thread-pool thread with a new instance that copies the caller's
+      /// context settings. It returns before that work completes.
+      /// </summary>
+      public void executeSubmit( ref long aP0_empresaID ,
+                                 ref GxLocation aP1_location ,
+                                 ref string aP2_servicio )
+      {
+         setlocation objsetlocation;
+         objsetlocation = new setlocation();
+         objsetlocation.AV8empresaID = aP0_empresaID;
+         objsetlocation.AV9location = aP1_location;
+         objsetlocation.AV10servicio = aP2_servicio;
+         objsetlocation.context.SetSubmitInitialConfig(context);
+         objsetlocation.initialize();
+         ThreadPool.QueueUserWorkItem( new WaitCallback( executePrivateCatch ), objsetlocation);
+         aP0_empresaID=this.AV8empresaID;
+         aP1_location=this.AV9location;
+         aP2_servicio=this.AV10servicio;
+      }
+
+      /// <summary>
+      /// The exception is logged before being rethrown because nothing on the pool thread catches
+      /// it.
+      /// </summary>
+      private void executePrivateCatch( object stateInfo )
+      {
+         try
+         {
+            ((setlocation)stateInfo).executePrivate();
+         }
+         catch ( Exception e )
+         {
+            GXUtil.SaveToEventLog("Design", e);
+            throw;
+         }
+      }
+
+      void executePrivate( )
+      {
+         // The location registered for the service name is the starting point. Host, port and base
+         // path are then replaced with the company's stored parameters.
+         AV9location = SoapParm.getlocation( context, StringUtil.Trim( AV10servicio)) ;
+         GX_msglist.addItem(AV10servicio);
+         // GXt_char1 is an out argument, so the value loaded into it here is overwritten by the
+         // call.
+         GXt_char1 = AV13host;
+         new prcgetempresaparm(context ).execute(  AV8empresaID,  "WS_SERVIDOR_HOST", out  GXt_char1) ;
+         AV13host = GXt_char1;
+         AV9location.Host = StringUtil.Trim( AV13host);
+         GXt_char1 = AV11port;
+         new prcgetempresaparm(context ).execute(  AV8empresaID,  "WS_PORT", out  GXt_char1) ;
+         AV11port = GXt_char1;
+         // Val parses the text with "." as the decimal separator and the cast drops any fraction,
+         // so "8080" gives 8080.
+         AV9location.Port = (int)(NumberUtil.Val( AV11port, "."));
+         GXt_char1 = AV12baseURL;
+         new prcgetempresaparm(context ).execute(  AV8empresaID,  "WS_BASE_URL", out  GXt_char1) ;
+         AV12baseURL = GXt_char1;
+         AV9location.BaseUrl = StringUtil.Trim( AV12baseURL);
+         GX_msglist.addItem(AV13host);
+         cleanup();
+      }
+
+      public void cleanup( )
+      {
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections() ;
+         }
+         exitApplication();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         AV13host = "";
+         AV11port = "";
+         AV12baseURL = "";
+         GXt_char1 = "";
+         context.Gx_err = 0;
+      }
+
+      private long AV8empresaID ;
+      private string GXt_char1 ;
+      private string AV10servicio ;
+      private string AV13host ;
+      private string AV11port ;
+      private string AV12baseURL ;
+      private long aP0_empresaID ;
+      private GxLocation aP1_location ;
+      private string aP2_servicio ;
+      private GxLocation AV9location ;
+   }
+
+   public class procesosincronizarcaes : GXProcedure
+   {
+      public procesosincronizarcaes( )
+      {
+         context = new GxContext( ) ;
+         DataStoreUtil.LoadDataStores( context);
+         dsDefault = context.GetDataStore("Default");
+         IsMain = true ;
+         context.SetDefaultTheme("Classic");
+      }
+
+      public procesosincronizarcaes( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false ;
+         dsDefault = context.GetDataStore("Default");
+      }
+
+      public void release( )
+      {
+      }
+
+      public void execute( long aP0_empresaid )
+      {
+         this.AV23empresaid = aP0_empresaid;
+         initialize();
+         executePrivate();
+      }
+
+      /// <summary>
+      /// The caller gets control back immediately. The upload, commit and any further recursion
+      /// happen on a pool thread with their own context.
+      /// </summary>
+      public void executeSubmit( long aP0_empresaid )
+      {
+         procesosincronizarcaes objprocesosincronizarcaes;
+         objprocesosincronizarcaes = new procesosincronizarcaes();
+         objprocesosincronizarcaes.AV23empresaid = aP0_empresaid;
+         objprocesosincronizarcaes.context.SetSubmitInitialConfig(context);
+         objprocesosincronizarcaes.initialize();
+         ThreadPool.QueueUserWorkItem( new WaitCallback( executePrivateCatch ), objprocesosincronizarcaes);
+      }
+
+      private void executePrivateCatch( object stateInfo )
+      {
+         try
+         {
+            ((procesosincronizarcaes)stateInfo).executePrivate();
+         }
+         catch ( Exception e )
+         {
+            GXUtil.SaveToEventLog("Design", e);
+            throw;
+         }
+      }
+
+      void executePrivate( )
+      {
+         // Only the first row is read; if the company has no row, AV20EmpresaRUC keeps its default
+         // of 0 and that value is still sent.
+         pr_default.execute(0, new Object[] {AV23empresaid});
+         while ( (pr_default.getStatus(0) != 101) )
+         {
+            A1EmpresaId = P005N2_A1EmpresaId[0] ;
+            A169EmpresaRUC = P005N2_A169EmpresaRUC[0] ;
+            AV20EmpresaRUC = A169EmpresaRUC;
+            break;
+         }
+         pr_default.close(0);
+         new prcdebugfile(context ).execute(  AV32Pgmname,  "Sincronizando CAES con Servidor") ;
+         AV21existe = false;
+         AV33GXLvl9 = 0;
+         /* Using cursor P005N3 */
+         pr_default.execute(1, new Object[] {AV23empresaid});
+         while ( (pr_default.getStatus(1) != 101) )
+         {
+            A144CAEDNro = P005N3_A144CAEDNro[0] ;
+            A143CAESerie = P005N3_A143CAESerie[0] ;
+            A142CAETCFE = P005N3_A142CAETCFE[0] ;
+            A141CAERucE = P005N3_A141CAERucE[0] ;
+            A1EmpresaId = P005N3_A1EmpresaId[0] ;
+            A414CAESincronizado = P005N3_A414CAESincronizado[0] ;
+            n414CAESincronizado = P005N3_n414CAESincronizado[0] ;
+            A145CAEHNro = P005N3_A145CAEHNro[0] ;
+            A146CAENA = P005N3_A146CAENA[0] ;
+            A147CAEFA = P005N3_A147CAEFA[0] ;
+            A148CAEFVD = P005N3_A148CAEFVD[0] ;
+            A149CAEUAS = P005N3_A149CAEUAS[0] ;
+            A150CAEEstado = P005N3_A150CAEEstado[0] ;
+            A334CAEAvisoVencido = P005N3_A334CAEAvisoVencido[0] ;
+            A335CAEProximoVencimiento = P005N3_A335CAEProximoVencimiento[0] ;
+            A336CAEFinalizandoNumerador = P005N3_A336CAEFinalizandoNumerador[0] ;
+            AV33GXLvl9 = 1;
+            AV25SDT_CAES.gxTpr_Caeruce = A141CAERucE;
+            AV25SDT_CAES.gxTpr_Caetcfe = A142CAETCFE;
+            AV25SDT_CAES.gxTpr_Caeserie = A143CAESerie;
+            AV25SDT_CAES.gxTpr_Caednro = A144CAEDNro;
+            AV25SDT_CAES.gxTpr_Caehnro = A145CAEHNro;
+            AV25SDT_CAES.gxTpr_Caena = A146CAENA;
+            AV25SDT_CAES.gxTpr_Caefa = A147CAEFA;
+            AV25SDT_CAES.gxTpr_Caefvd = A148CAEFVD;
+            AV25SDT_CAES.gxTpr_Caeuas = A149CAEUAS;
+            AV25SDT_CAES.gxTpr_Caeestado = A150CAEEstado;
+            AV25SDT_CAES.gxTpr_Caeavisovencido = A334CAEAvisoVencido;
+            AV25SDT_CAES.gxTpr_Caeproximovencimiento = A335CAEProximoVencimiento;
+            AV25SDT_CAES.gxTpr_Caefinalizandonumerador = A336CAEFinalizandoNumerador;
+            // n414 false marks the column as not null, so the update stores true rather than NULL.
+            A414CAESincronizado = true;
+            n414CAESincronizado = false;
+            /* Using cursor P005N4 */
+            pr_default.execute(2, new Object[] {A1EmpresaId, A141CAERucE, A142CAETCFE, A143CAESerie, A144CAEDNro});
+            while ( (pr_default.getStatus(2) != 101) )
+            {
+               A151CAEUtilizadoFecha = P005N4_A151CAEUtilizadoFecha[0] ;
+               A152CAEUtilizadoNro = P005N4_A152CAEUtilizadoNro[0] ;
+               A153CAEUtilizadoEstado = P005N4_A153CAEUtilizadoEstado[0] ;
+               AV26SDT_CAESUtil = new SdtSDT_CAES_CAESUtilizaoItem(context);
+               AV26SDT_CAESUtil.gxTpr_Caeutilizadofecha = A151CAEUtilizadoFecha;
+               AV26SDT_CAESUtil.gxTpr_Caeutilizadonro = A152CAEUtilizadoNro;
+               AV26SDT_CAESUtil.gxTpr_Caeutilizadoestado = A153CAEUtilizadoEstado;
+               AV25SDT_CAES.gxTpr_Caesutilizado.Add(AV26SDT_CAESUtil, 0);
+               pr_default.readNext(2);
+            }
+            pr_default.close(2);
+            /* Using cursor P005N5 */
+            pr_default.execute(3, new Object[] {A1EmpresaId, A141CAERucE, A142CAETCFE, A143CAESerie, A144CAEDNro});
+            while ( (pr_default.getStatus(3) != 101) )
+            {
+               A388CAEEmpresaInstalacionId = P005N5_A388CAEEmpresaInstalacionId[0] ;
+               A389CAEInstalacionDNumero = P005N5_A389CAEInstalacionDNumero[0] ;
+               A390CAEInstalacionHNumero = P005N5_A390CAEInstalacionHNumero[0] ;
+               A402CAEInstalacionUAS = P005N5_A402CAEInstalacionUAS[0] ;
+               A387CAEAsignID = P005N5_A387CAEAsignID[0] ;
+               AV28SDT_CAESInst = new SdtSDT_CAES_CAESInstalacionItem(context);
+               AV28SDT_CAESInst.gxTpr_Caeempresainstalacionid = A388CAEEmpresaInstalacionId;
+               AV28SDT_CAESInst.gxTpr_Caeinstalaciondnumero = A389CAEInstalacionDNumero;
+               AV28SDT_CAESInst.gxTpr_Caeinstalacionhnumero = A390CAEInstalacionHNumero;
+               AV28SDT_CAESInst.gxTpr_Caeinstalacionuas = A402CAEInstalacionUAS;
+               AV25SDT_CAES.gxTpr_Caesinstalacion.Add(AV28SDT_CAESInst, 0);
+               pr_default.readNext(3);
+            }
+            pr_default.close(3);
+            AV21existe = true;
+            // The sync flag is written before the upload, inside the open transaction. It only
+            // becomes permanent through the commit; after a failed upload it is undone by the
+            // rollback, so the range stays pending. The null indicator is passed before the value.
+            pr_default.execute(4, new Object[] {n414CAESincronizado, A414CAESincronizado, A1EmpresaId, A141CAERucE, A142CAETCFE, A143CAESerie, A144CAEDNro});
+            pr_default.close(4);
+            // The CAES table was updated directly through a cursor, so the smart cache is told its
+            // cached data for that table is stale.
+            dsDefault.SmartCacheProvider.SetUpdated("CAES") ;
+            // Only one range is handled per run. Its usage and installation lists are added to
+            // AV25SDT_CAES, which initialize creates fresh for each instance.
+            break;
+         }
+         pr_default.close(1);
+         // AV33GXLvl9 stays 0 only when cursor 1 returned no row. In that case nothing is uploaded
+         // and neither commit nor rollback is issued.
+         if ( AV33GXLvl9 == 0 )
+         {
+            AV21existe = false;
+            new prcdebugfile(context ).execute(  AV32Pgmname,  "No hay registros a procesar") ;
+         }
+         if ( AV21existe )
+         {
+            // The message is added to the list whether or not the call reports an error; only
+            // AV15error decides between commit and rollback.
+            AV24WS_SubirCAE.execute(  AV20EmpresaRUC,  AV25SDT_CAES, ref  AV11SincErrorMsg, ref  AV15error) ;
+            GX_msglist.addItem(AV11SincErrorMsg);
+            if ( ! AV15error )
+            {
+               new prcdebugfile(context ).execute(  AV32Pgmname,  "Sincronizando en forma correcta") ;
+               // The commit must come before the recursive call. The nested run shares this
+               // context, so committing first keeps each range as its own unit of work, and a
+               // later failure rolls back only that later range.
+               context.CommitDataStores("ProcesoSincronizarCAES");
+               // This recursion is what sends the ranges one at a time. Each committed run marks
+               // one range synced, so the next run relies on cursor 1 skipping it and picking the
+               // next. The chain ends when cursor 1 returns no row or an upload reports an error.
+               new procesosincronizarcaes(context ).execute(  AV23empresaid) ;
+            }
+            else
+            {
+               new prcdebugfile(context ).execute(  AV32Pgmname,  "Error en sincronización") ;
+               // The rollback discards the flag set by cursor 4, so the same range is offered
+               // again on the next run.
+               context.RollbackDataStores("ProcesoSincronizarCAES");
+            }
+         }
+         cleanup();
+      }
+
+      /// <summary>
+      /// Connections are closed only when this instance created its own context.
+      /// </summary>
+      public void cleanup( )
+      {
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections() ;
+         }
+         exitApplication();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         scmdbuf = "";
+         // The one-element arrays are the buffers into which the provider writes the current row
+         // on each fetch.
+         P005N2_A1EmpresaId = new long[1] ;
+         P005N2_A169EmpresaRUC = new long[1] ;
+         AV32Pgmname = "";
+         P005N3_A144CAEDNro = new int[1] ;
+         P005N3_A143CAESerie = new string[] {""} ;
+         P005N3_A142CAETCFE = new short[1] ;
+         P005N3_A141CAERucE = new long[1] ;
+         P005N3_A1EmpresaId = new long[1] ;
+         P005N3_A414CAESincronizado = new bool[] {false} ;
+         P005N3_n414CAESincronizado = new bool[] {false} ;
+         P005N3_A145CAEHNro = new int[1] ;
+         P005N3_A146CAENA = new long[1] ;
+         P005N3_A147CAEFA = new DateTime[] {DateTime.MinValue} ;
+         P005N3_A148CAEFVD = new DateTime[] {DateTime.MinValue} ;
+         P005N3_A149CAEUAS = new int[1] ;
+         P005N3_A150CAEEstado = new string[] {""} ;
+         P005N3_A334CAEAvisoVencido = new short[1] ;
+         P005N3_A335CAEProximoVencimiento = new short[1] ;
+         P005N3_A336CAEFinalizandoNumerador = new short[1] ;
+         A143CAESerie = "";
+         A147CAEFA = DateTime.MinValue;
+         A148CAEFVD = DateTime.MinValue;
+         A150CAEEstado = "";
+         AV25SDT_CAES = new SdtSDT_CAES(context);
+         P005N4_A1EmpresaId = new long[1] ;
+         P005N4_A141CAERucE = new long[1] ;
+         P005N4_A142CAETCFE = new short[1] ;
+         P005N4_A143CAESerie = new string[] {""} ;
+         P005N4_A144CAEDNro = new int[1] ;
+         P005N4_A151CAEUtilizadoFecha = new DateTime[] {DateTime.MinValue} ;
+         P005N4_A152CAEUtilizadoNro = new int[1] ;
+         P005N4_A153CAEUtilizadoEstado = new string[] {""} ;
+         A151CAEUtilizadoFecha = DateTime.MinValue;
+         A153CAEUtilizadoEstado = "";
+         AV26SDT_CAESUtil = new SdtSDT_CAES_CAESUtilizaoItem(context);
+         P005N5_A1EmpresaId = new long[1] ;
+         P005N5_A141CAERucE = new long[1] ;
+         P005N5_A142CAETCFE = new short[1] ;
+         P005N5_A143CAESerie = new string[] {""} ;
+         P005N5_A144CAEDNro = new int[1] ;
+         P005N5_A388CAEEmpresaInstalacionId = new string[] {""} ;
+         P005N5_A389CAEInstalacionDNumero = new int[1] ;
+         P005N5_A390CAEInstalacionHNumero = new int[1] ;
+         P005N5_A402CAEInstalacionUAS = new int[1] ;
+         P005N5_A387CAEAsignID = new short[1] ;
+         A388CAEEmpresaInstalacionId = "";
+         AV28SDT_CAESInst = new SdtSDT_CAES_CAESInstalacionItem(context);
+         AV24WS_SubirCAE = new SdtWS_SubirCAE(context);
+         AV11SincErrorMsg = "";
+         // Each inner array holds the output buffers for one cursor, in cursor order. Within an
+         // array the buffers must follow that cursor's column order. Cursor 4 returns no columns,
+         // so its array is empty.
+         pr_default = new DataStoreProvider(context, new procesosincronizarcaes__default(),
+            new Object[][] {
+                new Object[] {
+               P005N2_A1EmpresaId, P005N2_A169EmpresaRUC
+               }
+               , new Object[] {
+               P005N3_A144CAEDNro, P005N3_A143CAESerie, P005N3_A142CAETCFE, P005N3_A141CAERucE, P005N3_A1EmpresaId, P005N3_A414CAESincronizado, P005N3_n414CAESincronizado, P005N3_A145CAEHNro, P005N3_A146CAENA, P005N3_A147CAEFA,
+               P005N3_A148CAEFVD, P005N3_A149CAEUAS, P005N3_A150CAEEstado, P005N3_A334CAEAvisoVencido, P005N3_A335CAEProximoVencimiento, P005N3_A336CAEFinalizandoNumerador
+               }
+               , new Object[] {
+               P005N4_A1EmpresaId, P005N4_A141CAERucE, P005N4_A142CAETCFE, P005N4_A143CAESerie, P005N4_A144CAEDNro, P005N4_A151CAEUtilizadoFecha, P005N4_A152CAEUtilizadoNro, P005N4_A153CAEUtilizadoEstado
+               }
+               , new Object[] {
+               P005N5_A1EmpresaId, P005N5_A141CAERucE, P005N5_A142CAETCFE, P005N5_A143CAESerie, P005N5_A144CAEDNro, P005N5_A388CAEEmpresaInstalacionId, P005N5_A389CAEInstalacionDNumero, P005N5_A390CAEInstalacionHNumero, P005N5_A402CAEInstalacionUAS, P005N5_A387CAEAsignID
+               }
+               , new Object[] {
+               }
+               , new Object[] {
+               }
+            }
+         );
+         AV32Pgmname = "ProcesoSincronizarCAES";
+         /* GeneXus formulas. */
+         AV32Pgmname = "ProcesoSincronizarCAES";
+         context.Gx_err = 0;
+      }
+
+      private short AV33GXLvl9 ;
+      private short A142CAETCFE ;
+      private short A334CAEAvisoVencido ;
+      private short A335CAEProximoVencimiento ;
+      private short A336CAEFinalizandoNumerador ;
+      private short A387CAEAsignID ;
+      private int A144CAEDNro ;
+      private int A145CAEHNro ;
+      private int A149CAEUAS ;
+      private int A152CAEUtilizadoNro ;
+      private int A389CAEInstalacionDNumero ;
+      private int A390CAEInstalacionHNumero ;
+      private int A402CAEInstalacionUAS ;
+      private long AV23empresaid ;
+      private long A1EmpresaId ;
+      private long A169EmpresaRUC ;
+      private long AV20EmpresaRUC ;
+      private long A141CAERucE ;
+      private long A146CAENA ;
+      private String scmdbuf ;
+      private String AV32Pgmname ;
+      private DateTime A147CAEFA ;
+      private DateTime A148CAEFVD ;
+      private DateTime A151CAEUtilizadoFecha ;
+      private bool AV21existe ;
+      private bool A414CAESincronizado ;
+      private bool n414CAESincronizado ;
+      private bool AV15error ;
+      private String AV11SincErrorMsg ;
+      private String A143CAESerie ;
+      private String A150CAEEstado ;
+      private String A153CAEUtilizadoEstado ;
+      private String A388CAEEmpresaInstalacionId ;
+      private IGxDataStore dsDefault ;
+      private IDataStoreProvider pr_default ;
+      private long[] P005N2_A1EmpresaId ;
+      private long[] P005N2_A169EmpresaRUC ;
+      private int[] P005N3_A144CAEDNro ;
+      private String[] P005N3_A143CAESerie ;
+      private short[] P005N3_A142CAETCFE ;
+      private long[] P005N3_A141CAERucE ;
+      private long[] P005N3_A1EmpresaId ;
+      private bool[] P005N3_A414CAESincronizado ;
+      private bool[] P005N3_n414CAESincronizado ;
+      private int[] P005N3_A145CAEHNro ;
+      private long[] P005N3_A146CAENA ;
+      private DateTime[] P005N3_A147CAEFA ;
+      private DateTime[] P005N3_A148CAEFVD ;
+      private int[] P005N3_A149CAEUAS ;
+      private String[] P005N3_A150CAEEstado ;
+      private short[] P005N3_A334CAEAvisoVencido ;
+      private short[] P005N3_A335CAEProximoVencimiento ;
+      private short[] P005N3_A336CAEFinalizandoNumerador ;
+      private long[] P005N4_A1EmpresaId ;
+      private long[] P005N4_A141CAERucE ;
+      private short[] P005N4_A142CAETCFE ;
+      private String[] P005N4_A143CAESerie ;
+      private int[] P005N4_A144CAEDNro ;
+      private DateTime[] P005N4_A151CAEUtilizadoFecha ;
+      private int[] P005N4_A152CAEUtilizadoNro ;
+      private String[] P005N4_A153CAEUtilizadoEstado ;
+      private long[] P005N5_A1EmpresaId ;
+      private long[] P005N5_A141CAERucE ;
+      private short[] P005N5_A142CAETCFE ;
+      private String[] P005N5_A143CAESerie ;
+      private int[] P005N5_A144CAEDNro ;
+      private String[] P005N5_A388CAEEmpresaInstalacionId ;
+      private int[] P005N5_A389CAEInstalacionDNumero ;
+      private int[] P005N5_A390CAEInstalacionHNumero ;
+      private int[] P005N5_A402CAEInstalacionUAS ;
+      private short[] P005N5_A387CAEAsignID ;
+      private SdtWS_SubirCAE AV24WS_SubirCAE ;
+      private SdtSDT_CAES AV25SDT_CAES ;
+      private SdtSDT_CAES_CAESInstalacionItem AV28SDT_CAESInst ;
+      private SdtSDT_CAES_CAESUtilizaoItem AV26SDT_CAESUtil ;
+   }
+
+}
