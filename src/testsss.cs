@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.Data;
 using System.Threading;
 using GeneXus.Application;
 using GeneXus.Cache;
@@ -548,6 +549,159 @@ namespace GeneXus.Programs {
       private SdtSDT_CAES AV25SDT_CAES ;
       private SdtSDT_CAES_CAESInstalacionItem AV28SDT_CAESInst ;
       private SdtSDT_CAES_CAESUtilizaoItem AV26SDT_CAESUtil ;
+   }
+
+   public class procesosincronizarcaes__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+          new ForEachCursor(def[0])
+         ,new ForEachCursor(def[1])
+         ,new ForEachCursor(def[2])
+         ,new ForEachCursor(def[3])
+         ,new UpdateCursor(def[4])
+         };
+      }
+
+      private static CursorDef[] def;
+      private void cursorDefinitions( )
+      {
+         if ( def == null )
+         {
+            Object[] prmP005N2 ;
+            prmP005N2 = new Object[] {
+            new Object[] {"@AV23empresaid",SqlDbType.Decimal,18,0}
+            } ;
+            Object[] prmP005N3 ;
+            prmP005N3 = new Object[] {
+            new Object[] {"@AV23empresaid",SqlDbType.Decimal,18,0}
+            } ;
+            Object[] prmP005N4 ;
+            prmP005N4 = new Object[] {
+            new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+            new Object[] {"@CAERucE",SqlDbType.Decimal,12,0} ,
+            new Object[] {"@CAETCFE",SqlDbType.SmallInt,3,0} ,
+            new Object[] {"@CAESerie",SqlDbType.VarChar,2,0} ,
+            new Object[] {"@CAEDNro",SqlDbType.Int,7,0}
+            } ;
+            Object[] prmP005N5 ;
+            prmP005N5 = new Object[] {
+            new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+            new Object[] {"@CAERucE",SqlDbType.Decimal,12,0} ,
+            new Object[] {"@CAETCFE",SqlDbType.SmallInt,3,0} ,
+            new Object[] {"@CAESerie",SqlDbType.VarChar,2,0} ,
+            new Object[] {"@CAEDNro",SqlDbType.Int,7,0}
+            } ;
+            Object[] prmP005N6 ;
+            prmP005N6 = new Object[] {
+            new Object[] {"@CAESincronizado",SqlDbType.Bit,4,0} ,
+            new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+            new Object[] {"@CAERucE",SqlDbType.Decimal,12,0} ,
+            new Object[] {"@CAETCFE",SqlDbType.SmallInt,3,0} ,
+            new Object[] {"@CAESerie",SqlDbType.VarChar,2,0} ,
+            new Object[] {"@CAEDNro",SqlDbType.Int,7,0}
+            } ;
+            def= new CursorDef[] {
+                new CursorDef("P005N2", "SELECT [EmpresaId], [EmpresaRUC] FROM [Empresa] WITH (NOLOCK) WHERE [EmpresaId] = @AV23empresaid ORDER BY [EmpresaId] ",false, GxErrorMask.GX_NOMASK, false, this,prmP005N2,1, GxCacheFrequency.OFF ,false,true )
+               ,new CursorDef("P005N3", "SELECT [CAEDNro], [CAESerie], [CAETCFE], [CAERucE], [EmpresaId], [CAESincronizado], [CAEHNro], [CAENA], [CAEFA], [CAEFVD], [CAEUAS], [CAEEstado], [CAEAvisoVencido], [CAEProximoVencimiento], [CAEFinalizandoNumerador] FROM [CAES] WITH (UPDLOCK) WHERE ([EmpresaId] = @AV23empresaid) AND ([CAESincronizado] = 0 or [CAESincronizado] IS NULL) ORDER BY [EmpresaId], [CAERucE], [CAETCFE], [CAESerie], [CAEDNro] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005N3,1, GxCacheFrequency.OFF ,true,true )
+               ,new CursorDef("P005N4", "SELECT [EmpresaId], [CAERucE], [CAETCFE], [CAESerie], [CAEDNro], [CAEUtilizadoFecha], [CAEUtilizadoNro], [CAEUtilizadoEstado] FROM [CAESUtilizado] WITH (NOLOCK) WHERE [EmpresaId] = @EmpresaId and [CAERucE] = @CAERucE and [CAETCFE] = @CAETCFE and [CAESerie] = @CAESerie and [CAEDNro] = @CAEDNro ORDER BY [EmpresaId], [CAERucE], [CAETCFE], [CAESerie], [CAEDNro], [CAEUtilizadoNro] ",false, GxErrorMask.GX_NOMASK, false, this,prmP005N4,100, GxCacheFrequency.OFF ,false,false )
+               ,new CursorDef("P005N5", "SELECT [EmpresaId], [CAERucE], [CAETCFE], [CAESerie], [CAEDNro], [CAEEmpresaInstalacionId], [CAEInstalacionDNumero], [CAEInstalacionHNumero], [CAEInstalacionUAS], [CAEAsignID] FROM [CAESInstalacion] WITH (NOLOCK) WHERE [EmpresaId] = @EmpresaId and [CAERucE] = @CAERucE and [CAETCFE] = @CAETCFE and [CAESerie] = @CAESerie and [CAEDNro] = @CAEDNro ORDER BY [EmpresaId], [CAERucE], [CAETCFE], [CAESerie], [CAEDNro], [CAEAsignID] ",false, GxErrorMask.GX_NOMASK, false, this,prmP005N5,100, GxCacheFrequency.OFF ,false,false )
+               ,new CursorDef("P005N6", "UPDATE [CAES] SET [CAESincronizado]=@CAESincronizado  WHERE [EmpresaId] = @EmpresaId AND [CAERucE] = @CAERucE AND [CAETCFE] = @CAETCFE AND [CAESerie] = @CAESerie AND [CAEDNro] = @CAEDNro", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005N6)
+            };
+         }
+      }
+
+      public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                  ((long[]) buf[0])[0] = rslt.getLong(1);
+                  ((long[]) buf[1])[0] = rslt.getLong(2);
+                  return;
+               case 1 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((short[]) buf[2])[0] = rslt.getShort(3);
+                  ((long[]) buf[3])[0] = rslt.getLong(4);
+                  ((long[]) buf[4])[0] = rslt.getLong(5);
+                  ((bool[]) buf[5])[0] = rslt.getBool(6);
+                  ((bool[]) buf[6])[0] = rslt.wasNull(6);
+                  ((int[]) buf[7])[0] = rslt.getInt(7);
+                  ((long[]) buf[8])[0] = rslt.getLong(8);
+                  ((DateTime[]) buf[9])[0] = rslt.getGXDate(9);
+                  ((DateTime[]) buf[10])[0] = rslt.getGXDate(10);
+                  ((int[]) buf[11])[0] = rslt.getInt(11);
+                  ((string[]) buf[12])[0] = rslt.getVarchar(12);
+                  ((short[]) buf[13])[0] = rslt.getShort(13);
+                  ((short[]) buf[14])[0] = rslt.getShort(14);
+                  ((short[]) buf[15])[0] = rslt.getShort(15);
+                  return;
+               case 2 :
+                  ((long[]) buf[0])[0] = rslt.getLong(1);
+                  ((long[]) buf[1])[0] = rslt.getLong(2);
+                  ((short[]) buf[2])[0] = rslt.getShort(3);
+                  ((string[]) buf[3])[0] = rslt.getVarchar(4);
+                  ((int[]) buf[4])[0] = rslt.getInt(5);
+                  ((DateTime[]) buf[5])[0] = rslt.getGXDate(6);
+                  ((int[]) buf[6])[0] = rslt.getInt(7);
+                  ((string[]) buf[7])[0] = rslt.getVarchar(8);
+                  return;
+               case 3 :
+                  ((long[]) buf[0])[0] = rslt.getLong(1);
+                  ((long[]) buf[1])[0] = rslt.getLong(2);
+                  ((short[]) buf[2])[0] = rslt.getShort(3);
+                  ((string[]) buf[3])[0] = rslt.getVarchar(4);
+                  ((int[]) buf[4])[0] = rslt.getInt(5);
+                  ((string[]) buf[5])[0] = rslt.getVarchar(6);
+                  ((int[]) buf[6])[0] = rslt.getInt(7);
+                  ((int[]) buf[7])[0] = rslt.getInt(8);
+                  ((int[]) buf[8])[0] = rslt.getInt(9);
+                  ((short[]) buf[9])[0] = rslt.getShort(10);
+                  return;
+         }
+      }
+
+      public void setParameters( int cursor ,
+                                 IFieldSetter stmt ,
+                                 Object[] parms )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+               case 1 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  return;
+               case 2 :
+               case 3 :
+                  stmt.SetParameter(1, (long)parms[0]);
+                  stmt.SetParameter(2, (long)parms[1]);
+                  stmt.SetParameter(3, (short)parms[2]);
+                  stmt.SetParameter(4, (string)parms[3]);
+                  stmt.SetParameter(5, (int)parms[4]);
+                  return;
+               case 4 :
+                  if ( (bool)parms[0] )
+                  {
+                     stmt.setNull( 1 , SqlDbType.Bit );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(1, (bool)parms[1]);
+                  }
+                  stmt.SetParameter(2, (long)parms[2]);
+                  stmt.SetParameter(3, (long)parms[3]);
+                  stmt.SetParameter(4, (short)parms[4]);
+                  stmt.SetParameter(5, (string)parms[5]);
+                  stmt.SetParameter(6, (int)parms[6]);
+                  return;
+         }
+      }
+
    }
 
 }
