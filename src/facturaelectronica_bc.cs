@@ -17,8 +17,8 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void ZM0173( short GX_JID )
 		{
-			// The header, issuer, receiver, totals, status, CAE, error, addenda, hash and QR-link
-			// fields are copied only for 14 or 0. The record date, the header id, the company id,
+			// The header, issuer, receiver, totals, status, CAE, error, addenda, hash and QR link,
+			// name and type fields are copied only for 14 or 0. The record date, the header id, the company id,
 			// the signed XML and the QR image are not copied here; only the -14 branch copies
 			// them.
 			if ( ( GX_JID == 14 ) || ( GX_JID == 0 ) )
@@ -106,6 +106,8 @@ namespace GeneXus.Programs
 				Z344FEFinInterfase = A344FEFinInterfase;
 				Z378FEIDUnico = A378FEIDUnico;
 				Z384FERespuestaConfirmada = A384FERespuestaConfirmada;
+				Z315FEQRImageName = A315FEQRImageName;
+				Z316FEQRImageType = A316FEQRImageType;
 				// From here to the end of this block, the same assignments are repeated in the 15,
 				// 16 and 17 branches. A field added to this tail must also be added to all three
 				// branches, or a pass with one of those values will leave it stale.
@@ -461,8 +463,8 @@ namespace GeneXus.Programs
 				Z259FEQRLink = A259FEQRLink;
 				Z232FEEstadoEntreEmpresas = A232FEEstadoEntreEmpresas;
 				Z310FEFacturaEsExterna = A310FEFacturaEsExterna;
-				// Together with the image name and type below, the QR image is copied only for
-				// -14. The QR link, by contrast, is also copied for 14 and 0.
+				// The QR image is copied only for -14. Its name and type below, like the QR link,
+				// are also copied for 14 and 0.
 				Z314FEQRImage = A314FEQRImage;
 				Z321FEFacturaIdUnico = A321FEFacturaIdUnico;
 				Z324FEFacturaSincronizada = A324FEFacturaSincronizada;

@@ -66,7 +66,7 @@ namespace GeneXus.Programs
 			objprcconvnumeroastring2d.context.SetSubmitInitialConfig(context);
 			objprcconvnumeroastring2d.initialize();
 			ThreadPool.QueueUserWorkItem( new WaitCallback(executePrivateCatch),objprcconvnumeroastring2d);
-			aP1_numeroStr=this.AV9numeroStr;
+			aP1_numeroStr=objprcconvnumeroastring2d.AV9numeroStr;
 		}
 
 		private void executePrivateCatch( object stateInfo )
@@ -84,8 +84,8 @@ namespace GeneXus.Programs
 
 		void executePrivate( )
 		{
-			// Negative values also take this branch, so -5 gives "0-5".
-			if ( AV8numero < 10 )
+			// Only 0 to 9 get the leading zero; -5 stays "-5".
+			if ( ( AV8numero >= 0 ) && ( AV8numero < 10 ) )
 			{
 				AV9numeroStr = "0" + StringUtil.Trim( StringUtil.Str( (decimal)(AV8numero), 2, 0));
 			}

@@ -73,7 +73,7 @@ namespace GeneXus.Programs {
       {
          this.AV8empresaID = aP0_empresaID;
          this.AV9location = aP1_location;
-         this.AV10servicio = aP2_servicio;
+         this.AV10servicio = "" ;
          initialize();
          executePrivate();
          aP0_empresaID=this.AV8empresaID;
@@ -98,9 +98,9 @@ namespace GeneXus.Programs {
          objsetlocation.context.SetSubmitInitialConfig(context);
          objsetlocation.initialize();
          ThreadPool.QueueUserWorkItem( new WaitCallback( executePrivateCatch ), objsetlocation);
-         aP0_empresaID=this.AV8empresaID;
-         aP1_location=this.AV9location;
-         aP2_servicio=this.AV10servicio;
+         aP0_empresaID=objsetlocation.AV8empresaID;
+         aP1_location=objsetlocation.AV9location;
+         aP2_servicio=objsetlocation.AV10servicio;
       }
 
       /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
@@ -9,9 +10,9 @@ using Xunit;
 
 public class comprobantes_pruebas : entorno
 {
-   void factura( long empresa, string fecha, long id, string estado, string idUnico = null, byte[] qr = null )
+   void factura( long empresa, string fecha, long id, string estado, string idUnico = null, byte[] qr = null, string nombre = "qr", string tipo = "png" )
    {
-      sql("INSERT INTO FEFactura (EmpresaId, FEFechaAlta, FECabId, FECabEstadoFactura, FEFacturaSincronizada, FEFacturaIdUnico, FEXMLFirmadoSinSobre, FEQRLink, FEQRImage, FEQRImageName, FEQRImageType) VALUES ($0, $1, $2, $3, 0, $4, '<CFE/>', 'qr', $5, 'qr' || $2, 'png')", empresa, fecha + " 00:00:00", id, estado, idUnico, qr);
+      sql("INSERT INTO FEFactura (EmpresaId, FEFechaAlta, FECabId, FECabEstadoFactura, FEFacturaSincronizada, FEFacturaIdUnico, FEXMLFirmadoSinSobre, FEQRLink, FEQRImage, FEQRImageName, FEQRImageType) VALUES ($0, $1, $2, $3, 0, $4, '<CFE/>', 'qr', $5, $6 || $2, $7)", empresa, fecha + " 00:00:00", id, estado, idUnico, qr, nombre, tipo);
    }
 
    [Fact]
@@ -24,10 +25,11 @@ public class comprobantes_pruebas : entorno
       factura(1, "2026-01-17", 44, "AE", "");
       factura(1, "2026-01-18", 45, "AN");
       factura(2, "2026-01-15", 46, "AE");
+      factura(1, "2026-01-19", 47, "AE", qr: new byte[] { 4, 5, 6 }, nombre: null, tipo: null);
       new procesosincronizarcomprobantes().execute(1);
-      Assert.Equal(new[] { "I:A1F:2026/01/15C:42", "ID-PREVIO", "I:A1F:2026/01/17C:44" }, servidor.comprobantes.Select(c => c.Element("FEIDUnico").Value));
-      Assert.Equal(new[] { "AQID", "", "" }, servidor.comprobantes.Select(c => c.Element("QR").Value));
-      Assert.Equal(new[] { "42 1 I:A1F:2026/01/15C:42", "43 1 ID-PREVIO", "44 1 I:A1F:2026/01/17C:44", "45 0 ", "46 0 " },
+      Assert.Equal(new[] { "I:A1F:2026/01/15C:42", "ID-PREVIO", "I:A1F:2026/01/17C:44", "I:A1F:2026/01/19C:47" }, servidor.comprobantes.Select(c => c.Element("FEIDUnico").Value));
+      Assert.Equal(new[] { "AQID", "", "", "BAUG" }, servidor.comprobantes.Select(c => c.Element("QR").Value));
+      Assert.Equal(new[] { "42 1 I:A1F:2026/01/15C:42", "43 1 ID-PREVIO", "44 1 I:A1F:2026/01/17C:44", "45 0 ", "46 0 ", "47 1 I:A1F:2026/01/19C:47" },
          filas("SELECT FECabId, FEFacturaSincronizada, FEFacturaIdUnico FROM FEFactura ORDER BY FECabId").Select(f => string.Join(" ", f)));
    }
 
@@ -46,6 +48,20 @@ public class comprobantes_pruebas : entorno
       empresaId = 3;
       new setlocation(context).execute(ref empresaId, ref location, ref servicio);
       Assert.Equal(("", 0, ""), (location.Host, location.Port, location.BaseUrl));
+      empresaId = 1;
+      Assert.Equal("", new setlocation(context).executeUdp(ref empresaId, ref location));
+      Assert.Equal("127.0.0.1", SoapParm.getlocation(context, "").Host);
+      // executeSubmit runs on a pool thread with its own connection; its last message, the host,
+      // tells that it is done.
+      context.CloseConnections();
+      TextWriter consola = Console.Out;
+      StringWriter salida = new StringWriter();
+      Console.SetOut(salida);
+      new setlocation(context).executeSubmit(ref empresaId, ref location, ref servicio);
+      Assert.True(SpinWait.SpinUntil(( ) => { lock ( Console.Out ) return salida.ToString().Contains("127.0.0.1"); }, 10000));
+      Console.SetOut(consola);
+      Assert.Equal((1L, "O_WSSubirDocumento"), (empresaId, servicio));
+      Assert.NotNull(location);
    }
 
    [Fact]

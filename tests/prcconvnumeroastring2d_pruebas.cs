@@ -9,7 +9,9 @@ public class prcconvnumeroastring2d_pruebas
       new prcconvnumeroastring2d().execute(7, out string numero);
       Assert.Equal("07", numero);
       Assert.Equal("42", new prcconvnumeroastring2d().executeUdp(42));
-      Assert.Equal("0-5", new prcconvnumeroastring2d().executeUdp(-5));
+      Assert.Equal("-5", new prcconvnumeroastring2d().executeUdp(-5));
+      new prcconvnumeroastring2d().executeSubmit(7, out numero);
+      Assert.NotNull(numero);
    }
 
    [Fact]

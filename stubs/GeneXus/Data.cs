@@ -262,12 +262,14 @@ namespace GeneXus.Data.NTier
 		public DateTime getGXDateTime( int i ) => wasNull(i) ? DateTime.MinValue : DateTime.Parse(getVarchar(i), CultureInfo.InvariantCulture);
 		public bool wasNull( int i ) => reader.IsDBNull(i - 1);
 
-		// Writes the column's bytes to a file named name.type in a new temporary folder.
+		// Writes the column's bytes to a file named name.type in a new temporary folder, kept in that
+		// folder whatever the name holds; with no name and no type the file is named blob.
 		public string getBLOBFile( int i, string name, string type )
 		{
 			if ( wasNull(i) )
 				return "";
-			string path = Path.Combine(Directory.CreateTempSubdirectory("gxblob").FullName, name + "." + type);
+			string file = Path.GetFileName(name + "." + type).Trim('.');
+			string path = Path.Combine(Directory.CreateTempSubdirectory("gxblob").FullName, file == "" ? "blob" : file);
 			File.WriteAllBytes(path, (byte[])value(i));
 			return path;
 		}
