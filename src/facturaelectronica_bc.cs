@@ -18,9 +18,9 @@ namespace GeneXus.Programs
 		protected void ZM0173( short GX_JID )
 		{
 			// The header, issuer, receiver, totals, status, CAE, error, addenda, hash and QR link,
-			// name and type fields are copied only for 14 or 0. The record date, the header id, the company id,
-			// the signed XML and the QR image are not copied here; only the -14 branch copies
-			// them.
+			// name and type fields are copied only for 14 or 0. The record date, the header id,
+			// the company id, the signed XML and the QR image are not copied here; only the -14
+			// branch copies them.
 			if ( ( GX_JID == 14 ) || ( GX_JID == 0 ) )
 			{
 				Z4FEIDDocTipoCFE = A4FEIDDocTipoCFE;
