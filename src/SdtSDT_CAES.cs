@@ -49,7 +49,7 @@ namespace GeneXus.Programs
 		public short gxTpr_Caeavisovencido { get; set; }
 		public short gxTpr_Caeproximovencimiento { get; set; }
 		public short gxTpr_Caefinalizandonumerador { get; set; }
-		public GXBaseCollection<SdtSDT_CAES_CAESUtilizaoItem> gxTpr_Caesutilizado { get; } = new GXBaseCollection<SdtSDT_CAES_CAESUtilizaoItem>();
+		public GXBaseCollection<SdtSDT_CAES_CAESUtilizadoItem> gxTpr_Caesutilizado { get; } = new GXBaseCollection<SdtSDT_CAES_CAESUtilizadoItem>();
 		public GXBaseCollection<SdtSDT_CAES_CAESInstalacionItem> gxTpr_Caesinstalacion { get; } = new GXBaseCollection<SdtSDT_CAES_CAESInstalacionItem>();
 		private IGxContext context ;
 	}
@@ -57,16 +57,16 @@ namespace GeneXus.Programs
 	/// <summary>
 	/// One number of the range already used.
 	/// </summary>
-	public class SdtSDT_CAES_CAESUtilizaoItem
+	public class SdtSDT_CAES_CAESUtilizadoItem
 	{
-		public SdtSDT_CAES_CAESUtilizaoItem( IGxContext context )
+		public SdtSDT_CAES_CAESUtilizadoItem( IGxContext context )
 		{
 			this.context = context;
 		}
 
 		public XElement ToXml( XNamespace ns )
 		{
-			return new XElement(ns + "CAESUtilizaoItem",
+			return new XElement(ns + "CAESUtilizadoItem",
 				new XElement(ns + "CAEUtilizadoFecha", gxTpr_Caeutilizadofecha),
 				new XElement(ns + "CAEUtilizadoNro", gxTpr_Caeutilizadonro),
 				new XElement(ns + "CAEUtilizadoEstado", gxTpr_Caeutilizadoestado));

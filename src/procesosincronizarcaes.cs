@@ -140,7 +140,7 @@ namespace GeneXus.Programs {
                A151CAEUtilizadoFecha = P005N4_A151CAEUtilizadoFecha[0] ;
                A152CAEUtilizadoNro = P005N4_A152CAEUtilizadoNro[0] ;
                A153CAEUtilizadoEstado = P005N4_A153CAEUtilizadoEstado[0] ;
-               AV26SDT_CAESUtil = new SdtSDT_CAES_CAESUtilizaoItem(context);
+               AV26SDT_CAESUtil = new SdtSDT_CAES_CAESUtilizadoItem(context);
                AV26SDT_CAESUtil.gxTpr_Caeutilizadofecha = A151CAEUtilizadoFecha;
                AV26SDT_CAESUtil.gxTpr_Caeutilizadonro = A152CAEUtilizadoNro;
                AV26SDT_CAESUtil.gxTpr_Caeutilizadoestado = A153CAEUtilizadoEstado;
@@ -272,7 +272,7 @@ namespace GeneXus.Programs {
          P005N4_A153CAEUtilizadoEstado = new string[] {""} ;
          A151CAEUtilizadoFecha = DateTime.MinValue;
          A153CAEUtilizadoEstado = "";
-         AV26SDT_CAESUtil = new SdtSDT_CAES_CAESUtilizaoItem(context);
+         AV26SDT_CAESUtil = new SdtSDT_CAES_CAESUtilizadoItem(context);
          P005N5_A1EmpresaId = new long[1] ;
          P005N5_A141CAERucE = new long[1] ;
          P005N5_A142CAETCFE = new short[1] ;
@@ -391,7 +391,7 @@ namespace GeneXus.Programs {
       private SdtWS_SubirCAE AV24WS_SubirCAE ;
       private SdtSDT_CAES AV25SDT_CAES ;
       private SdtSDT_CAES_CAESInstalacionItem AV28SDT_CAESInst ;
-      private SdtSDT_CAES_CAESUtilizaoItem AV26SDT_CAESUtil ;
+      private SdtSDT_CAES_CAESUtilizadoItem AV26SDT_CAESUtil ;
    }
 
    public class procesosincronizarcaes__default : DataStoreHelperBase, IDataStoreHelper
