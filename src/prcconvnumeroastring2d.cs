@@ -87,11 +87,11 @@ namespace GeneXus.Programs
 			// Only 0 to 9 get the leading zero; -5 stays "-5".
 			if ( ( AV8numero >= 0 ) && ( AV8numero < 10 ) )
 			{
-				AV9numeroStr = "0" + StringUtil.Trim( StringUtil.Str( (decimal)(AV8numero), 2, 0));
+				AV9numeroStr = "0" + StringUtil.Trim( StringUtil.Str( AV8numero, 2, 0));
 			}
 			else
 			{
-				AV9numeroStr = StringUtil.Trim( StringUtil.Str( (decimal)(AV8numero), 2, 0));
+				AV9numeroStr = StringUtil.Trim( StringUtil.Str( AV8numero, 2, 0));
 			}
 			cleanup();
 		}

@@ -28,7 +28,7 @@ namespace GeneXus.Programs
 
 		void executePrivate( )
 		{
-			AV9fechaHoraStr = StringUtil.Trim( StringUtil.Str( (decimal)(AV8fechaHora.Year), 4, 0)) + "-" + new prcconvnumeroastring2d(context ).executeUdp( (short)(AV8fechaHora.Month)) + "-" + new prcconvnumeroastring2d(context ).executeUdp( (short)(AV8fechaHora.Day)) + "T" + new prcconvnumeroastring2d(context ).executeUdp( (short)(AV8fechaHora.Hour)) + ":" + new prcconvnumeroastring2d(context ).executeUdp( (short)(AV8fechaHora.Minute)) + ":" + new prcconvnumeroastring2d(context ).executeUdp( (short)(AV8fechaHora.Second));
+			AV9fechaHoraStr = StringUtil.Trim( StringUtil.Str( AV8fechaHora.Year, 4, 0)) + "-" + new prcconvnumeroastring2d(context ).executeUdp( (short)(AV8fechaHora.Month)) + "-" + new prcconvnumeroastring2d(context ).executeUdp( (short)(AV8fechaHora.Day)) + "T" + new prcconvnumeroastring2d(context ).executeUdp( (short)(AV8fechaHora.Hour)) + ":" + new prcconvnumeroastring2d(context ).executeUdp( (short)(AV8fechaHora.Minute)) + ":" + new prcconvnumeroastring2d(context ).executeUdp( (short)(AV8fechaHora.Second));
 			cleanup();
 		}
 

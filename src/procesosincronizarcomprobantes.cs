@@ -85,7 +85,6 @@ namespace GeneXus.Programs
 		{
 			/* 'DETERMINAR.FECHA.SOBRE' */
 			AV19FechaHoraActual = DateTimeUtil.ServerNow( context, "DEFAULT");
-			GXt_char1 = AV18ContenidoSobre;
 			new prcfechahoraastring(context ).execute(  AV19FechaHoraActual, out  GXt_char1) ;
 			// The header carries zeroed counters and only the timestamp. Invoice fragments are
 			// appended after it, and the closing tag is added once the loop ends.
@@ -127,14 +126,14 @@ namespace GeneXus.Programs
 				new prcdebugfile(context ).execute(  AV26Pgmname,  "FEFecha Alta") ;
 				new prcdebugfile(context ).execute(  AV26Pgmname,  context.localUtil.DToC( A2FEFechaAlta, 2, "/")) ;
 				new prcdebugfile(context ).execute(  AV26Pgmname,  "FECabId") ;
-				new prcdebugfile(context ).execute(  AV26Pgmname,  StringUtil.Str( (decimal)(A3FECabId), 15, 0)) ;
+				new prcdebugfile(context ).execute(  AV26Pgmname,  StringUtil.Str( A3FECabId, 15, 0)) ;
 				// A blank or null id is built as "I:" + installation + "F:" + the registration
 				// date as DToC renders it + "C:" + the trimmed FECabId. For example, installation
 				// "A1" and id 42 give "I:A1F:<date>C:42".
 				if ( ( StringUtil.StrCmp(StringUtil.RTrim( A321FEFacturaIdUnico), "") == 0 ) || (P004I2_n321FEFacturaIdUnico[0]) )
 				{
 					new prcdebugfile(context ).execute(  AV26Pgmname,  "FEFacturaID Unico no esta asignado") ;
-					A321FEFacturaIdUnico = "I:" + StringUtil.Trim( A323EmpresaInstalacionID) + "F:" + StringUtil.Trim( context.localUtil.DToC( A2FEFechaAlta, 2, "/")) + "C:" + StringUtil.Trim( StringUtil.Str( (decimal)(A3FECabId), 15, 0));
+					A321FEFacturaIdUnico = "I:" + StringUtil.Trim( A323EmpresaInstalacionID) + "F:" + StringUtil.Trim( context.localUtil.DToC( A2FEFechaAlta, 2, "/")) + "C:" + StringUtil.Trim( StringUtil.Str( A3FECabId, 15, 0));
 					n321FEFacturaIdUnico = false;
 					new prcdebugfile(context ).execute(  AV26Pgmname,  "Se asigna ID Unico el siguiente valor :") ;
 					new prcdebugfile(context ).execute(  AV26Pgmname,  A321FEFacturaIdUnico) ;
@@ -230,7 +229,7 @@ namespace GeneXus.Programs
 
 		public override void initialize( )
 		{
-			AV19FechaHoraActual = (DateTime)(DateTime.MinValue);
+			AV19FechaHoraActual = DateTime.MinValue;
 			AV18ContenidoSobre = "";
 			AV26Pgmname = "";
 			scmdbuf = "";

@@ -126,21 +126,13 @@ namespace GeneXus.Programs {
          // path are then replaced with the company's stored parameters.
          AV9location = SoapParm.getlocation( context, StringUtil.Trim( AV10servicio)) ;
          GX_msglist.addItem(AV10servicio);
-         // GXt_char1 is an out argument, so the value loaded into it here is overwritten by the
-         // call.
-         GXt_char1 = AV13host;
-         new prcgetempresaparm(context ).execute(  AV8empresaID,  "WS_SERVIDOR_HOST", out  GXt_char1) ;
-         AV13host = GXt_char1;
+         new prcgetempresaparm(context ).execute(  AV8empresaID,  "WS_SERVIDOR_HOST", out  AV13host) ;
          AV9location.Host = StringUtil.Trim( AV13host);
-         GXt_char1 = AV11port;
-         new prcgetempresaparm(context ).execute(  AV8empresaID,  "WS_PORT", out  GXt_char1) ;
-         AV11port = GXt_char1;
+         new prcgetempresaparm(context ).execute(  AV8empresaID,  "WS_PORT", out  AV11port) ;
          // Val parses the text with "." as the decimal separator and the cast drops any fraction,
          // so "8080" gives 8080.
          AV9location.Port = (int)(NumberUtil.Val( AV11port, "."));
-         GXt_char1 = AV12baseURL;
-         new prcgetempresaparm(context ).execute(  AV8empresaID,  "WS_BASE_URL", out  GXt_char1) ;
-         AV12baseURL = GXt_char1;
+         new prcgetempresaparm(context ).execute(  AV8empresaID,  "WS_BASE_URL", out  AV12baseURL) ;
          AV9location.BaseUrl = StringUtil.Trim( AV12baseURL);
          GX_msglist.addItem(AV13host);
          cleanup();
@@ -165,12 +157,10 @@ namespace GeneXus.Programs {
          AV13host = "";
          AV11port = "";
          AV12baseURL = "";
-         GXt_char1 = "";
          context.Gx_err = 0;
       }
 
       private long AV8empresaID ;
-      private string GXt_char1 ;
       private string AV10servicio ;
       private string AV13host ;
       private string AV11port ;
