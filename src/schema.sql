@@ -1,4 +1,4 @@
--- SQLite tables of the jobs, under the names that the cursors use.
+-- SQLite tables of the procedures, under the names that the cursors use.
 -- Dates are stored as text 'yyyy-MM-dd HH:mm:ss'; booleans as 0 and 1.
 CREATE TABLE Empresa (
    EmpresaId INTEGER NOT NULL PRIMARY KEY,
