@@ -1,28 +1,9 @@
 using System;
-using System.Data.SqlClient;
-using System.Data;
 using System.Threading;
 using GeneXus.Application;
-using GeneXus.Cache;
-using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
-using GeneXus.Link;
-using GeneXus.Mail;
-using GeneXus.Mime;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Search;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.WebControls;
-using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Encryption;
-using GeneXus.Text;
 namespace GeneXus.Programs {
    public class setlocation : GXProcedure
    {
